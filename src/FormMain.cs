@@ -21,6 +21,9 @@ namespace wba.configurator
 			// The grid binds through bindingSource1 to the infoGetters member of this shared
 			// config instance, so loading or clearing it refreshes the grid.
 			bindingSource1.DataSource = Program.configInstance;
+			// Mono empties a BindingSource's DataMember when its DataSource is set, as
+			// InitializeComponent does after setting it, so the grid's member is set again here.
+			infoGettersBindingSource.DataMember = "infoGetters";
 
 			// Puts the form in its no-file state at start-up, since nothing is opened until the
 			// user loads or creates a file.
@@ -480,12 +483,28 @@ namespace wba.configurator
 
 		private void LblProjectUrlLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			System.Diagnostics.Process.Start(lblProjectUrl.Text);
+			openInBrowser(lblProjectUrl.Text);
 		}
 
 		private void LblWikiUrlLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			System.Diagnostics.Process.Start(lblWikiUrl.Text);
+			openInBrowser(lblWikiUrl.Text);
+		}
+
+		/// <summary>
+		/// Hands an address to the desktop's browser. Mono on Linux does not pass an address given
+		/// to Process.Start on to a browser, so there it goes to xdg-open.
+		/// </summary>
+		private static void openInBrowser(string url)
+		{
+			try
+			{
+				System.Diagnostics.Process.Start(url);
+			}
+			catch (System.ComponentModel.Win32Exception)
+			{
+				System.Diagnostics.Process.Start("xdg-open", url);
+			}
 		}
 
 		private void ManualToolStripMenuItemClick(object sender, EventArgs e)
