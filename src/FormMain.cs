@@ -347,11 +347,10 @@ namespace wba.configurator
 
 			Console.WriteLine("Save" + sfg.FileName);
 
-			// Open dat filename.
-			if (!File.Exists(sfg.FileName))
-			{
-				Program.fileStreamConfig = File.Create(sfg.FileName);
-			}
+			// Open dat filename; File.Create empties a file that is already there. The stream of
+			// the open file is closed first, since the chosen file may be that same file.
+			Program.fileStreamConfig?.Close();
+			Program.fileStreamConfig = File.Create(sfg.FileName);
 
 			// Write datagridview into the file
 			Program.configInstance.WriteXml(Program.fileStreamConfig);
@@ -461,6 +460,7 @@ namespace wba.configurator
 			if (result == DialogResult.OK)
 			{
 				txtResultsDirectory.Text = folderBrowserDialog1.SelectedPath;
+				regenerateFilename();
 			}
 		}
 

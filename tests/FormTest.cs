@@ -71,7 +71,9 @@ public abstract class FormTest : IDisposable
 			foreach (Form dialog in Application.OpenForms)
 			{
 				if (!dialog.Modal || !dialog.Visible || !answered.Add(dialog)) continue;
-				if (answered.Count <= answers.Length) answers[answered.Count - 1](dialog);
+				// Answered later from the dialog's own loop, so that an answer that opens the next
+				// dialog does not keep this timer from answering that one.
+				if (answered.Count <= answers.Length) dialog.BeginInvoke(answers[answered.Count - 1], dialog);
 				else dialog.DialogResult = DialogResult.Cancel;
 				break;
 			}

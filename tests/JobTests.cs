@@ -131,8 +131,10 @@ public class JobTests : FormTest
 	{
 		var path = load(sample);
 		var chosen = Path.Combine(folder, "copy.xml");
+		File.WriteAllText(chosen, "<old>a longer document that the config must replace whole</old>");
 
-		answering(() => click("mniFileSaveAsClick"), typeFileName(chosen), reply(DialogResult.No));
+		// The file dialog asks before replacing the chosen file, then the form offers the registry.
+		answering(() => click("mniFileSaveAsClick"), typeFileName(chosen), reply(DialogResult.Yes), reply(DialogResult.No));
 
 		call("closeFile");
 		Assert.Equal(2, read(chosen).infoGetters.Rows.Count);
@@ -212,6 +214,18 @@ public class JobTests : FormTest
 		Assert.Equal("$hostname.audit.$date.xml", field<TextBox>("txtActualFilename").Text);
 		Assert.Equal(Environment.MachineName + ".audit." + DateTime.Now.ToString("yyyy-MM-dd") + ".xml",
 			field<TextBox>("txtGeneratedFilename").Text);
+	}
+
+	[Fact]
+	public void chosenResultsDirectoryReachesFileResults()
+	{
+		load(sample);
+		field<FolderBrowserDialog>("folderBrowserDialog1").SelectedPath = folder;
+
+		answering(() => click("btnBrowseResultsDirectory_Click"), reply(DialogResult.OK));
+
+		Assert.Equal(folder, field<TextBox>("txtResultsDirectory").Text);
+		Assert.Equal(folder + "/$hostname.audit.$date.html", cvar("fileResults"));
 	}
 
 	[Fact]
