@@ -21,7 +21,7 @@ namespace wba.configurator
 			lblDescription.Text = "This is the configuration program. Use it to write configuration files for WbaStandalone.";
 
 			var btnOk = new Button();
-			btnOk.Location = new Point(390, 70);
+			btnOk.Location = new Point(470, 70);
 			btnOk.Text = "OK";
 			btnOk.DialogResult = DialogResult.OK;
 
@@ -31,7 +31,7 @@ namespace wba.configurator
 			AcceptButton = btnOk;
 
 			Text = "About " + Application.ProductName;
-			ClientSize = new Size(480, 105);
+			ClientSize = new Size(560, 105);
 			FormBorderStyle = FormBorderStyle.FixedDialog;
 			MaximizeBox = false;
 			MinimizeBox = false;

@@ -134,7 +134,7 @@ public class JobTests : FormTest
 		File.WriteAllText(chosen, "<old>a longer document that the config must replace whole</old>");
 
 		// The file dialog asks before replacing the chosen file, then the form offers the registry.
-		answering(() => click("mniFileSaveAsClick"), typeFileName(chosen), reply(DialogResult.Yes), reply(DialogResult.No));
+		answering(() => click("mniFileSaveAsClick"), typeFileName(chosen), reply(DialogResult.OK), reply(DialogResult.No));
 
 		call("closeFile");
 		Assert.Equal(2, read(chosen).infoGetters.Rows.Count);
