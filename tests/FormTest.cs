@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using wba.configurator;
 using Xunit;
 
@@ -12,6 +13,8 @@ using Xunit;
 /// <summary>A shown FormMain with a temporary folder, closed again after each test.</summary>
 public abstract class FormTest : IDisposable
 {
+	protected const string registryKey = "HKEY_CURRENT_USER\\Software\\WindowsBuildAudit\\";
+
 	protected readonly FormMain form = new FormMain();
 	protected readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
@@ -47,6 +50,26 @@ public abstract class FormTest : IDisposable
 	protected static string cvar(string key)
 	{
 		return Program.configInstance.runnerOptions.getCvarString(key);
+	}
+
+	/// <summary>Runs an action with the registry value set as given, then puts the old one back.</summary>
+	protected static void withRegistryValue(string value, Action action)
+	{
+		var old = Registry.GetValue(registryKey, "fileConfig", null);
+		try
+		{
+			using (var key = Registry.CurrentUser.CreateSubKey("Software\\WindowsBuildAudit"))
+			{
+				if (value == null) key.DeleteValue("fileConfig", false);
+				else key.SetValue("fileConfig", value);
+			}
+			action();
+		}
+		finally
+		{
+			if (old != null) Registry.SetValue(registryKey, "fileConfig", old);
+			else Registry.CurrentUser.CreateSubKey("Software\\WindowsBuildAudit").DeleteValue("fileConfig", false);
+		}
 	}
 
 	/// <summary>Writes a config file and loads it through the form.</summary>

@@ -12,8 +12,6 @@ using Xunit;
 /// <summary>One test a job of the configurator, through FormMain as Program joins it.</summary>
 public class JobTests : FormTest
 {
-	private const string registryKey = "HKEY_CURRENT_USER\\Software\\WindowsBuildAudit\\";
-
 	private const string sample = @"<config>
   <infoGetters><className>wba.libAudit.info.wmic.IgBios</className><runOrder>1</runOrder></infoGetters>
   <infoGetters><className>wba.libAudit.info.wmic.IgNetwork</className><runOrder>2</runOrder></infoGetters>
@@ -33,26 +31,6 @@ public class JobTests : FormTest
 		var saved = new config();
 		using (var stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)) saved.ReadXml(stream);
 		return saved;
-	}
-
-	/// <summary>Runs an action with the registry value set as given, then puts the old one back.</summary>
-	private static void withRegistryValue(string value, Action action)
-	{
-		var old = Registry.GetValue(registryKey, "fileConfig", null);
-		try
-		{
-			using (var key = Registry.CurrentUser.CreateSubKey("Software\\WindowsBuildAudit"))
-			{
-				if (value == null) key.DeleteValue("fileConfig", false);
-				else key.SetValue("fileConfig", value);
-			}
-			action();
-		}
-		finally
-		{
-			if (old != null) Registry.SetValue(registryKey, "fileConfig", old);
-			else Registry.CurrentUser.CreateSubKey("Software\\WindowsBuildAudit").DeleteValue("fileConfig", false);
-		}
 	}
 
 	[Fact]

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using wba.configurator;
 using wba.libAudit.output;
 using wba.libCommon;
@@ -44,21 +43,9 @@ public class RuleTests : FormTest
 	[Fact]
 	public void registryLoadWarnsWhenTheValueIsAbsentOrNamesNoFile()
 	{
-		var old = Registry.GetValue("HKEY_CURRENT_USER\\Software\\WindowsBuildAudit\\", "fileConfig", null);
-		var key = Registry.CurrentUser.CreateSubKey("Software\\WindowsBuildAudit");
-		try
-		{
-			key.DeleteValue("fileConfig", false);
-			answering(() => click("loadRegToolStripMenuItem_Click"), reply(DialogResult.OK));
-			key.SetValue("fileConfig", Path.Combine(folder, "gone.xml"));
-			answering(() => click("loadRegToolStripMenuItem_Click"), reply(DialogResult.OK));
-		}
-		finally
-		{
-			if (old != null) key.SetValue("fileConfig", old);
-			else key.DeleteValue("fileConfig", false);
-			key.Close();
-		}
+		withRegistryValue(null, () => answering(() => click("loadRegToolStripMenuItem_Click"), reply(DialogResult.OK)));
+		withRegistryValue(Path.Combine(folder, "gone.xml"),
+			() => answering(() => click("loadRegToolStripMenuItem_Click"), reply(DialogResult.OK)));
 
 		Assert.Null(Program.fileStreamConfig);
 		Assert.Equal("WBA Configurator - <nofile>", form.Text);
