@@ -294,8 +294,18 @@ namespace wba.configurator
 			// Program.fileStreamConfig.
 			closeFile();
 
-			// Open the selected xml file
-			Program.fileStreamConfig = File.Open(filename, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+			// Open the selected xml file; a file that is locked, read-only or out of reach is
+			// reported and leaves no file open.
+			try
+			{
+				Program.fileStreamConfig = File.Open(filename, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+			}
+			catch (Exception err) when (err is IOException || err is UnauthorizedAccessException)
+			{
+				MessageBox.Show("File error; " + err.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+
 			try
 			{
 				// ReadXml adds to what is already in the data set, so the old rows are cleared
@@ -309,12 +319,18 @@ namespace wba.configurator
 				MessageBox.Show("Constraint exception; " + err, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				Program.configInstance.Clear();
 				Program.fileStreamConfig.Close();
+				// The file could not be read, so the form stays in its no-file state.
+				Program.fileStreamConfig = null;
+				return;
 			}
 			catch (XmlException err)
 			{
 				MessageBox.Show("XML error; " + err, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				Program.configInstance.Clear();
 				Program.fileStreamConfig.Close();
+				// The file could not be read, so the form stays in its no-file state.
+				Program.fileStreamConfig = null;
+				return;
 			}
 			onFileOpened();
 		}
@@ -348,9 +364,19 @@ namespace wba.configurator
 			Console.WriteLine("Save" + sfg.FileName);
 
 			// Open dat filename; File.Create empties a file that is already there. The stream of
-			// the open file is closed first, since the chosen file may be that same file.
+			// the open file is closed first, since the chosen file may be that same file; it is
+			// opened again when the chosen file cannot be written.
 			Program.fileStreamConfig?.Close();
-			Program.fileStreamConfig = File.Create(sfg.FileName);
+			try
+			{
+				Program.fileStreamConfig = File.Create(sfg.FileName);
+			}
+			catch (Exception err) when (err is IOException || err is UnauthorizedAccessException)
+			{
+				MessageBox.Show("File error; " + err.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				Program.fileStreamConfig = File.Open(Program.fileStreamConfig.Name, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
+				return;
+			}
 
 			// Write datagridview into the file
 			Program.configInstance.WriteXml(Program.fileStreamConfig);
@@ -388,8 +414,17 @@ namespace wba.configurator
 			{
 				Program.configInstance.Clear();
 				// The new file gets an empty config written to it, and is then reopened through
-				// loadFile, which closes this stream and opens it again with read/write sharing.
-				Program.fileStreamConfig = File.Create(sfg.FileName);
+				// loadFile, which closes this stream and opens it again with read/write sharing. A file
+				// that cannot be written is reported and leaves no file open.
+				try
+				{
+					Program.fileStreamConfig = File.Create(sfg.FileName);
+				}
+				catch (Exception err) when (err is IOException || err is UnauthorizedAccessException)
+				{
+					MessageBox.Show("File error; " + err.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
+				}
 
 				// Save the new file!
 				saveFile();

@@ -28,16 +28,43 @@ public class RuleTests : FormTest
 	}
 
 	[Fact]
-	public void aFileRepeatingAKeyIsReportedAndNotLoaded()
+	public void aFileThatRepeatsAKeyOrIsNotXmlIsReportedAndNotLoaded()
 	{
-		answering(() => load(@"<config>
+		foreach (var xml in new[] { @"<config>
   <infoGetters><className>wba.libAudit.info.wmic.IgBios</className><runOrder>1</runOrder></infoGetters>
   <runnerOptions><key>fileLog</key><value>a.log</value></runnerOptions>
   <runnerOptions><key>fileLog</key><value>b.log</value></runnerOptions>
-</config>"), reply(DialogResult.OK));
+</config>", "<config><infoGetters>" })
+		{
+			answering(() => load(xml), reply(DialogResult.OK));
 
-		Assert.Equal(0, Program.configInstance.infoGetters.Rows.Count);
-		Assert.Equal(string.Empty, cvar("fileLog"));
+			Assert.Equal(0, Program.configInstance.infoGetters.Rows.Count);
+			Assert.Equal(string.Empty, cvar("fileLog"));
+			// No closed stream is left for Save to write to.
+			Assert.Null(Program.fileStreamConfig);
+			Assert.Equal("WBA Configurator - <nofile>", form.Text);
+		}
+	}
+
+	[Fact]
+	public void aFileInUseIsReportedWhenLoadedSavedAsOrMadeNew()
+	{
+		var locked = Path.Combine(folder, "locked.xml");
+		File.WriteAllText(locked, "<config />");
+		using (new FileStream(locked, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+		{
+			answering(() => call("loadFile", locked), reply(DialogResult.OK));
+			Assert.Null(Program.fileStreamConfig);
+
+			// Save as goes on with the file that was open.
+			var path = load("<config />");
+			answering(() => click("mniFileSaveAsClick"), typeFileName(locked), reply(DialogResult.OK), reply(DialogResult.OK));
+			Assert.Equal(path, Program.fileStreamConfig.Name);
+			call("saveFile");
+
+			answering(() => click("mniNew_Click"), typeFileName(locked), reply(DialogResult.OK), reply(DialogResult.OK));
+			Assert.Null(Program.fileStreamConfig);
+		}
 	}
 
 	[Fact]
