@@ -205,7 +205,7 @@ namespace wba.configurator
 				
 				txtResultsDirectory.Text = tmpFileData.DirectoryName;
 				filenameBuilderFromComponents1.setFilename(tmpFileData.Name);
-			}catch(ArgumentException ae)
+			}catch(ArgumentException)
 			{ }
 			
 		}
